@@ -8,8 +8,8 @@ using System.Web.UI.WebControls.WebParts;
 
 public class View_Page_VM_UserControl_ReqVMDetail : System.Web.UI.UserControl
 {
-    private EventHandler ReqVMEventHandler;
-    private EventHandler ReqVMRejectEventHandler;
+    public event EventHandler ReqVMEventHandler;
+    public event EventHandler ReqVMRejectEventHandler;
 
     protected System.Web.Profile.DefaultProfile Profile
     {
