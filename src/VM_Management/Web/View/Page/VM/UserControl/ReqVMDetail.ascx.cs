@@ -13,7 +13,7 @@ public class View_Page_VM_UserControl_ReqVMDetail : System.Web.UI.UserControl
 
     protected System.Web.Profile.DefaultProfile Profile
     {
-        get { return (System.Web.Profile.DefaultProfile)(object)Context.Profile; }
+        get { return (System.Web.Profile.DefaultProfile)Context.Profile; }
     }
 
     protected System.Web.HttpApplication ApplicationInstance
